@@ -1,0 +1,23 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class respawner : MonoBehaviour
+{
+	public void Start ()
+	{
+		// Cached once: copies appear at the starting pose, not where the target died.
+		posBuffer = target.position;
+		rotBuffer = target.rotation;
+	}
+	
+	public void Update ()
+	{
+		if (target == null)
+        {
+            Vector3 newPos = posBuffer;
+            if (replace != null)
+                target = Object.Instantiate(replace, newPos, rotBuffer);
+		}
+	}
+	public void Main(){}
+}
