@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class Rotator : MonoBehaviour
 {
+	public float rightSpeed, upSpeed;
+
 	public Rotator()
 	{
 		@rightSpeed=10;

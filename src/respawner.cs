@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class respawner : MonoBehaviour
 {
+	public Transform target, replace;
+	private Vector3 posBuffer;
+	private Quaternion rotBuffer;
+
 	public void Start ()
 	{
 		// Cached once: copies appear at the starting pose, not where the target died.
