@@ -18,9 +18,8 @@ public partial class respawner : MonoBehaviour
 	{
 		if (target == null)
         {
-            Vector3 newPos = posBuffer;
             if (replace != null)
-                target = Object.Instantiate(replace, newPos, rotBuffer);
+                target = Object.Instantiate(replace, posBuffer, rotBuffer);
 		}
 	}
 	public void Main(){}
